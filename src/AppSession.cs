@@ -1,0 +1,76 @@
+/*
+ * Holds the state of one work session: its identity, search input, limits and options, paging and
+ * scroll position, collected targets, results, logs and id lists, and counters. The constructor
+ * gives every member a start value, and SetData later swaps in the results and logs and stamps the
+ * update time.
+ */
+using System;
+using System.Collections.Generic;
+
+#nullable disable
+
+namespace Obsalin;
+
+public class AppSession {
+      public string Code { get; set; }
+      public string Name { get; set; }
+      public string LastProcess { get; set; }
+      public string SearchKeyword { get; set; }
+      public string Category { get; set; }
+      public int TargetLimit { get; set; }
+      public bool IsDebug { get; set; }
+      public bool IsLoadImage { get; set; }
+      public int Page { get; set; }
+      public int ScrollKe { get; set; }
+      public bool IsProcessing { get; set; }
+      public bool IsStopScroll { get; set; }
+      public AppSettings Cfg { get; set; }
+      public List<LeadTarget> Targets { get; set; }
+      public List<Lead> Results { get; set; }
+      public List<Log> Logs { get; set; }
+      public List<string> ListIds { get; set; }
+      public List<string> ListIdsStr { get; set; }
+      public int JmlInsert { get; set; }
+      public int JmlUpdate { get; set; }
+      public int JmlIgnored { get; set; }
+      public DateTime LastUpdate { get; set; }
+
+      /// <summary>
+      /// Starts paging and scrolling at 1, caps the target at 10, turns off debug and image
+      /// loading, gives each list a fresh empty instance so none is null, and zeroes the counters.
+      /// </summary>
+      public AppSession(string code, string name, AppSettings cfg) {
+            Code = code;
+            Name = name;
+            LastProcess = "";
+            SearchKeyword = "";
+            Category = "";
+            TargetLimit = 10;
+            IsDebug = false;
+            IsLoadImage = false;
+            Page = 1;
+            ScrollKe = 1;
+            IsProcessing = false;
+            IsStopScroll = false;
+            Cfg = cfg;
+            Targets = new List<LeadTarget>();
+            Results = new List<Lead>();
+            Logs = new List<Log>();
+            ListIds = new List<string>();
+            ListIdsStr = new List<string>();
+            JmlInsert = 0;
+            JmlUpdate = 0;
+            JmlIgnored = 0;
+            LastUpdate = DateTime.UtcNow;
+      }
+
+      /// <summary>
+      /// Keeps the caller's list objects rather than copies, so later changes to them show here;
+      /// LastUpdate is taken in UTC.
+      /// </summary>
+      public void SetData(List<Lead> results, List<Log> logs) {
+            Results = results;
+            Logs = logs;
+            LastUpdate = DateTime.UtcNow;
+      }
+}
