@@ -116,7 +116,7 @@ namespace Obsalin
             LblOptions.Text = l.Options;
             IsSaveOnlyHasPhone.Text = l.IsSaveOnlyHasPhone;
             LblInterval.Text = l.Interval;
-            LblIntervalList.Text = l.GetDetail;
+            LblIntervalList.Text = l.GetList;
             LblIntervalNextPage.Text = l.NextPage;
             LblIntervalDetail.Text = l.GetDetail;
             LblSecond1.Text = l.Seconds;
