@@ -200,7 +200,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Name = "FrmLbOpensooqComSetting";
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmLbOpensooqComSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();
