@@ -135,22 +135,22 @@ namespace Obsalin
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    var s = PhoneFormat.Text.GetBetween(Module1.SERT("럦" , 217429966), Module1.SERT("難" , 1283233482));
+                    var prefix = PhoneFormat.Text.GetBetween(Module1.SERT("럦" , 217429966), Module1.SERT("難" , 1283233482));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var ss = FilterPhoneInitial.Text.Split(Module1.SERT("榷" , 973302156) , StringSplitOptions.None);
-                        var s2 = new List<string>();
-                        foreach (var sss in ss)
+                        var initials = FilterPhoneInitial.Text.Split(Module1.SERT("榷" , 973302156) , StringSplitOptions.None);
+                        var patterns = new List<string>();
+                        foreach (var initial in initials)
                         {
-                            s2.Add(s + sss + Module1.SERT("ꄰꄰ" , 59154760));
+                            patterns.Add(prefix + initial + Module1.SERT("ꄰꄰ" , 59154760));
                         }
-                        info = string.Join(Module1.SERT("某柜" , 1837524988) , s2.ToList());
+                        info = string.Join(Module1.SERT("某柜" , 1837524988) , patterns.ToList());
                     }
                 }
             }
-            catch (Exception q)
+            catch (Exception ex)
             {
-                App.Debug(Module1.SERT("耞耽耫腦腨腨腮羻羱羱羰羯羮羯耱耲耫耯耮耴耾肃肶胄" , 765103763) + q.Message , Module1.SERT("肨肳胚胷胾肽胼肾" , 147343449));
+                App.Debug(Module1.SERT("耞耽耫腦腨腨腮羻羱羱羰羯羮羯耱耲耫耯耮耴耾肃肶胄" , 765103763) + ex.Message , Module1.SERT("肨肳胚胷胾肽胼肾" , 147343449));
             }
             FilterPhoneInitialInfo.Text = info + Module1.SERT("祶祸" , 1829730648) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
         }
