@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
 
@@ -144,7 +143,7 @@ namespace Obsalin
                         {
                             patterns.Add(prefix + initial + Module1.SERT("ꄰꄰ" , 59154760));
                         }
-                        info = string.Join(Module1.SERT("某柜" , 1837524988) , patterns.ToList());
+                        info = string.Join(Module1.SERT("某柜" , 1837524988) , patterns);
                     }
                 }
             }
