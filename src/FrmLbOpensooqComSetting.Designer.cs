@@ -25,17 +25,17 @@ namespace Obsalin
             this.LblInterval = new Sunny.UI.UILabel();
             this.LblIntervalList = new Sunny.UI.UILabel();
             this.IntervalListMin = new Sunny.UI.UITextBox();
-            this.uiLabel11 = new Sunny.UI.UILabel();
+            this.LblDash1 = new Sunny.UI.UILabel();
             this.IntervalListMax = new Sunny.UI.UITextBox();
             this.LblSecond1 = new Sunny.UI.UILabel();
             this.LblIntervalNextPage = new Sunny.UI.UILabel();
             this.IntervalNextPageMin = new Sunny.UI.UITextBox();
-            this.uiLabel7 = new Sunny.UI.UILabel();
+            this.LblDash2 = new Sunny.UI.UILabel();
             this.IntervalNextPageMax = new Sunny.UI.UITextBox();
             this.LblSecond2 = new Sunny.UI.UILabel();
             this.LblIntervalDetail = new Sunny.UI.UILabel();
             this.IntervalDetailMin = new Sunny.UI.UITextBox();
-            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.LblDash3 = new Sunny.UI.UILabel();
             this.IntervalDetailMax = new Sunny.UI.UITextBox();
             this.LblSecond3 = new Sunny.UI.UILabel();
             this.BtnReset = new Sunny.UI.UISymbolButton();
@@ -60,9 +60,9 @@ namespace Obsalin
                 this.LblOptions, this.IsSaveOnlyHasPhone, this.LblPhoneFormat, this.PhoneFormat,
                 this.LblFilterPhoneInitial, this.FilterPhoneInitial, this.FilterPhoneInitialInfo,
                 this.LblInterval,
-                this.LblIntervalList, this.IntervalListMin, this.uiLabel11, this.IntervalListMax, this.LblSecond1,
-                this.LblIntervalNextPage, this.IntervalNextPageMin, this.uiLabel7, this.IntervalNextPageMax, this.LblSecond2,
-                this.LblIntervalDetail, this.IntervalDetailMin, this.uiLabel1, this.IntervalDetailMax, this.LblSecond3,
+                this.LblIntervalList, this.IntervalListMin, this.LblDash1, this.IntervalListMax, this.LblSecond1,
+                this.LblIntervalNextPage, this.IntervalNextPageMin, this.LblDash2, this.IntervalNextPageMax, this.LblSecond2,
+                this.LblIntervalDetail, this.IntervalDetailMin, this.LblDash3, this.IntervalDetailMax, this.LblSecond3,
                 this.BtnReset });
             this.TabOptions.Name = "TabOptions";
             //
@@ -130,10 +130,10 @@ namespace Obsalin
             this.IntervalListMin.Location = new Point(160, 277);
             this.IntervalListMin.Name = "IntervalListMin";
             this.IntervalListMin.Size = new Size(50, 23);
-            this.uiLabel11.AutoSize = true;
-            this.uiLabel11.Location = new Point(215, 280);
-            this.uiLabel11.Name = "uiLabel11";
-            this.uiLabel11.Text = "-";
+            this.LblDash1.AutoSize = true;
+            this.LblDash1.Location = new Point(215, 280);
+            this.LblDash1.Name = "LblDash1";
+            this.LblDash1.Text = "-";
             this.IntervalListMax.Location = new Point(235, 277);
             this.IntervalListMax.Name = "IntervalListMax";
             this.IntervalListMax.Size = new Size(50, 23);
@@ -146,10 +146,10 @@ namespace Obsalin
             this.IntervalNextPageMin.Location = new Point(160, 307);
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.IntervalNextPageMin.Size = new Size(50, 23);
-            this.uiLabel7.AutoSize = true;
-            this.uiLabel7.Location = new Point(215, 310);
-            this.uiLabel7.Name = "uiLabel7";
-            this.uiLabel7.Text = "-";
+            this.LblDash2.AutoSize = true;
+            this.LblDash2.Location = new Point(215, 310);
+            this.LblDash2.Name = "LblDash2";
+            this.LblDash2.Text = "-";
             this.IntervalNextPageMax.Location = new Point(235, 307);
             this.IntervalNextPageMax.Name = "IntervalNextPageMax";
             this.IntervalNextPageMax.Size = new Size(50, 23);
@@ -162,10 +162,10 @@ namespace Obsalin
             this.IntervalDetailMin.Location = new Point(160, 337);
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.IntervalDetailMin.Size = new Size(50, 23);
-            this.uiLabel1.AutoSize = true;
-            this.uiLabel1.Location = new Point(215, 340);
-            this.uiLabel1.Name = "uiLabel1";
-            this.uiLabel1.Text = "-";
+            this.LblDash3.AutoSize = true;
+            this.LblDash3.Location = new Point(215, 340);
+            this.LblDash3.Name = "LblDash3";
+            this.LblDash3.Text = "-";
             this.IntervalDetailMax.Location = new Point(235, 337);
             this.IntervalDetailMax.Name = "IntervalDetailMax";
             this.IntervalDetailMax.Size = new Size(50, 23);
